@@ -1,0 +1,11 @@
+using DapperQ.Mapping;
+using Tester.DataSource;
+
+namespace Tester
+
+{   [Access]
+    public class EntityBase
+    { 
+    }
+
+}
