@@ -1,9 +1,7 @@
 using DapperQ;
+using System;
 using System.Data.Common;
 using Tester.ConsoleTest;
-using Tester.ConsoleTest.DapperQ;
-using Tester.ConsoleTest.DapperQ.Command;
-using Tester.ConsoleTest.DapperQ_Callbacks;
 using Tester.DataSource;
 
 namespace Tester
@@ -16,5 +14,15 @@ namespace Tester
         static DapperQ<User> p1;
         static DapperQ<Image> p2;
         static DapperQ<Message> p3;
+
+        static void Main(string[] args)
+        {
+            p1 = new DapperQ<User>();
+            p2 = new DapperQ<Image>();
+            p3 = new DapperQ<Message>();
+            Console.WriteLine("User: {0} ({1})", p1.DataSource.Name, p1.DataSource.ProviderName);
+            Console.WriteLine("Image: {0} ({1})", p2.DataSource.Name, p2.DataSource.ProviderName);
+            Console.WriteLine("Message: {0} ({1})", p3.DataSource.Name, p3.DataSource.ProviderName);
+        }
     }
 }
